@@ -11,10 +11,10 @@ internal class Kernel32
 	/// CharSet.Auto binds to LoadLibraryW on NT-based Windows. A zero return means the load failed.
 	/// </summary>
 	[DllImport("kernel32.DLL", EntryPoint = "LoadLibrary", CharSet = CharSet.Auto)]
-	public static extern nint LoadLibrary(string p0);
+	public static extern nint LoadLibrary(string fileName);
 
 	[DllImport("kernel32.DLL", EntryPoint = "FreeLibrary", CharSet = CharSet.Auto)]
-	public static extern bool FreeLibrary(nint p0);
+	public static extern bool FreeLibrary(nint module);
 
 	/// <summary>
 	/// This returns a pseudo-handle that always means the calling thread, and it does not need to
